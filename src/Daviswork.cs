@@ -49,16 +49,16 @@ namespace ZalleDor
                 if (ApplicationPath.FileExists(filespec))
                 {
                     List<String> data = FileFunctions.ReadAsciiFile(filespec, true);
-                    foreach (String TempData in data)
+                    foreach (String line in data)
                     {
-                        VariablesWatchListRecords tempData = new VariablesWatchListRecords();
+                        VariablesWatchListRecords record = new VariablesWatchListRecords();
                         // Each line needs at least two fields; a line without a comma makes
                         // FieldValues[1] throw, the catch stops loading, and records read before
                         // that line stay in the list.
-                        List<String> FieldValues = StringFunctions.ParseCommaDelimitedData(TempData);
-                        tempData.Call = FieldValues[0];
-                        tempData.Description = FieldValues[1];
-                        WatchListRecords.WatchlistRecords.Add(tempData);
+                        List<String> FieldValues = StringFunctions.ParseCommaDelimitedData(line);
+                        record.Call = FieldValues[0];
+                        record.Description = FieldValues[1];
+                        WatchListRecords.WatchlistRecords.Add(record);
                     }
                 }
             }
@@ -72,26 +72,26 @@ namespace ZalleDor
         {
             // Matching is exact and case-sensitive, and the first match wins when a callsign
             // appears more than once.
-            VariablesWatchListRecords labelvar = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
-            if (labelvar != null)
+            VariablesWatchListRecords record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+            if (record != null)
             {
-                return labelvar.Description;
+                return record.Description;
             }
             // Returns an empty string, not null, when the callsign is not listed.
             return "";
         }
         public static Boolean SearchWatchListBool(String Callsign)
         {
-            VariablesWatchListRecords labelvar;
+            VariablesWatchListRecords record;
             try
             {
-                labelvar = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
+                record = WatchListRecords.WatchlistRecords.Find(c => c.Call == Callsign);
             }
             catch
             {
                 return false;
             }
-            if (labelvar != null)
+            if (record != null)
             {
                 return true;
             }
